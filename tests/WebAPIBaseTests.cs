@@ -28,7 +28,7 @@ public class WebAPIBaseTests
     public void ModuleRegistersIntoContainer()
     {
         var unity = new UnityContainer();
-        ((IWebAPIModuleBase)new Module()).Initialize(unity, "db=main");
+        new Module().Initialize(unity, "db=main");
         Assert.Equal("db=main", unity.Resolve<string>(WebAPIBase.PROP_DATABASE));
     }
 }
